@@ -10,6 +10,8 @@ using 第三代915发卡器V2.FormUI;
 using 第三代915发卡器V2.Helper;
 using 第三代915发卡器V2.Language;
 using 第三代915发卡器V2.Properties;
+using 第三代915发卡器V2.Service;
+using 第三代915发卡器V2.Util;
 using 第三代915发卡器V2.Anim;
 
 
@@ -236,6 +238,19 @@ namespace 第三代915发卡器V2
             mComOutputFormat.Items.Clear();
             string[] vStr = { "Hex", "WG26", "WG34", "WG58" };
             mComOutputFormat.Items.AddRange(vStr);
+            for (int i = 0; i <= 30; i++)
+            {
+                mComPower.Items.Add(i.ToString());
+            }
+            foreach (string freq in mLdrFreqToM610Freq.Keys)
+            {
+                mComStartFreq.Items.Add(freq);
+                mComEndFreq.Items.Add(freq);
+            }
+            for (int i = 0; i < 12; i++)
+            {
+                mComStartBytes.Items.Add(i.ToString());
+            }
 
             // i only takes even values, so both modulo checks always pass. The EPC start list gets
             // 0, 2, 4, 6, 8, 10 (6 items). The user start list gets 0 through 62 (32 items).
@@ -480,6 +495,307 @@ namespace 第三代915发卡器V2
             // keeps the process alive until it finishes.
             Thread mThread = new Thread(new ThreadStart(ConnenctDeviceThread));
             mThread.Start();
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. mReadType 0 connects: it reads the firmware version and the
+        /// configuration and enables the device buttons. mReadType 1 only reads and shows the
+        /// configuration.
+        /// </summary>
+        private void ConnenctDeviceThread()
+        {
+            byte readType = mReadType;
+            lock (mLockObject)
+            {
+                if (readType == 0)
+                    mIsConnecting = true;
+                else
+                    mIsReadding = true;
+            }
+            try
+            {
+                if (readType == 0)
+                {
+                    byte[] version = new byte[255];
+                    byte length = 0;
+                    int val = ProtocoHelper.GetFirmwareVersion(mAddr, ref version[0], ref length, 255);
+                    if (val == ProtocoHelper.DEVICE_ERROR_OK)
+                        val = ProtocoHelper.UHFHLReadConfiger(mAddr, mReadUHFConfigerBean);
+                    if (val != ProtocoHelper.DEVICE_ERROR_OK)
+                    {
+                        ProtocoHelper.DeviceExitCommunicate();
+                        WriteLogcat(val, MulitLanguages.MESSAGE_CONNECT_FAIL);
+                        return;
+                    }
+                    string firmwareVersion = Utils.ByteArrayTOAscallString(Utils.GetSubByteArray(version, 0, length));
+                    this.Invoke((MethodInvoker)delegate ()
+                    {
+                        mLabFirVersion.Text = firmwareVersion;
+                    });
+                    this.Invoke(new DelegateShowConfiger(ShowConfiger), mReadUHFConfigerBean);
+                    EnableWindow(false);
+                    WriteLogcat(val, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
+                }
+                else
+                {
+                    int val = ProtocoHelper.UHFHLReadConfiger(mAddr, mReadUHFConfigerBean);
+                    if (val != ProtocoHelper.DEVICE_ERROR_OK)
+                    {
+                        WriteLogcat(val, MulitLanguages.MESSAGE_CONFIGURATION_ERROR);
+                        return;
+                    }
+                    this.Invoke(new DelegateShowConfiger(ShowConfiger), mReadUHFConfigerBean);
+                    WriteLogcat(val, MulitLanguages.MESSAGE_READ_CONFIGURATION_OK);
+                }
+            }
+            catch (Exception e)
+            {
+                LogcatService.WriteLogcat(e);
+            }
+            finally
+            {
+                lock (mLockObject)
+                {
+                    mIsConnecting = false;
+                    mIsReadding = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. mSaveType 0 saves mSaveConfigerBean; mSaveType 1 restores the
+        /// factory values and shows them.
+        /// </summary>
+        private void SaveConfigerThread()
+        {
+            byte saveType = mSaveType;
+            lock (mLockObject)
+            {
+                if (saveType == 0)
+                    mIsSaveing = true;
+                else
+                    mIsFactoryDefault = true;
+            }
+            try
+            {
+                if (saveType == 0)
+                {
+                    int val = ProtocoHelper.UHFHLSaveConfiger(mAddr, mSaveConfigerBean);
+                    WriteLogcat(val, val == ProtocoHelper.DEVICE_ERROR_OK ? MulitLanguages.MESSAGE_SAVED : MulitLanguages.MESSAGE_SAVE_FAILED);
+                }
+                else
+                {
+                    int val = ProtocoHelper.UHFHLFactoryDefault(mAddr);
+                    if (val == ProtocoHelper.DEVICE_ERROR_OK)
+                        val = ProtocoHelper.UHFHLReadConfiger(mAddr, mReadUHFConfigerBean);
+                    if (val != ProtocoHelper.DEVICE_ERROR_OK)
+                    {
+                        WriteLogcat(val, MulitLanguages.MESSAGE_FACTORY_DEFAULT_FAILED);
+                        return;
+                    }
+                    this.Invoke(new DelegateShowConfiger(ShowConfiger), mReadUHFConfigerBean);
+                    WriteLogcat(val, MulitLanguages.MESSAGE_FACTORY_DEFAULT_SUCCESS);
+                }
+            }
+            catch (Exception e)
+            {
+                LogcatService.WriteLogcat(e);
+            }
+            finally
+            {
+                lock (mLockObject)
+                {
+                    mIsSaveing = false;
+                    mIsFactoryDefault = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same rule as mBtnConnect_Click: a click while a device operation runs is ignored.
+        /// </summary>
+        private bool IsBusy()
+        {
+            lock (mLockObject)
+            {
+                return mIsConnecting || mIsSaveing || mIsFactoryDefault || mIsReadding;
+            }
+        }
+
+        private void mBtnReadConfiger_Click(object sender, EventArgs e)
+        {
+            if (IsBusy())
+                return;
+            mReadType = 1;
+            Thread mThread = new Thread(new ThreadStart(ConnenctDeviceThread));
+            mThread.Start();
+        }
+
+        /// <summary>
+        /// A start frequency above the end frequency is refused before anything is sent.
+        /// </summary>
+        private void mBtnSave_Click(object sender, EventArgs e)
+        {
+            if (IsBusy())
+                return;
+            int startFreq = mLdrFreqToM610Freq[mComStartFreq.Text];
+            int endFreq = mLdrFreqToM610Freq[mComEndFreq.Text];
+            if (startFreq > endFreq)
+            {
+                WriteLogcat(1, MulitLanguages.MESSAGE_FREQ_ERROR);
+                return;
+            }
+            mSaveConfigerBean.power = Convert.ToByte(mComPower.Text);
+            mSaveConfigerBean.startFreq = (byte)startFreq;
+            mSaveConfigerBean.endFreq = (byte)endFreq;
+            mSaveConfigerBean.outputFormat = (byte)mComOutputFormat.SelectedIndex;
+            mSaveConfigerBean.startByte = Convert.ToByte(mComStartBytes.Text);
+            mSaveConfigerBean.outputLength = Convert.ToByte(mComOutputHexLength.Text);
+            mSaveConfigerBean.wg26Fill = (byte)(ch_Wg26Fill.Checked ? 1 : 0);
+            mSaveType = 0;
+            Thread mThread = new Thread(new ThreadStart(SaveConfigerThread));
+            mThread.Start();
+        }
+
+        private void mBtnFactoryDefault_Click(object sender, EventArgs e)
+        {
+            if (IsBusy())
+                return;
+            mSaveType = 1;
+            Thread mThread = new Thread(new ThreadStart(SaveConfigerThread));
+            mThread.Start();
+        }
+
+        private void mBtnDisConnect_Click(object sender, EventArgs e)
+        {
+            int val = ProtocoHelper.DeviceExitCommunicate();
+            EnableWindow(true);
+            mLabFirVersion.Text = System.String.Empty;
+            WriteLogcat(val, MulitLanguages.MESSAGE_DISCONNECTED);
+        }
+
+        /// <summary>
+        /// Shows a configuration read from the reader. The format and the start byte come before
+        /// the length, and the fill box last, because their handlers rebuild or reset what follows.
+        /// </summary>
+        private void ShowConfiger(UHFConfigerBean bean)
+        {
+            mComPower.SelectedIndex = bean.power;
+            foreach (KeyValuePair<string, int> freq in mLdrFreqToM610Freq)
+            {
+                if (freq.Value == bean.startFreq)
+                    mComStartFreq.SelectedItem = freq.Key;
+                if (freq.Value == bean.endFreq)
+                    mComEndFreq.SelectedItem = freq.Key;
+            }
+            mComOutputFormat.SelectedIndex = bean.outputFormat;
+            mComStartBytes.SelectedIndex = bean.startByte;
+            mComOutputHexLength.SelectedIndex = bean.outputLength - 1;
+            ch_Wg26Fill.Checked = bean.wg26Fill == 1;
+        }
+
+        /// <summary>
+        /// Rebuilds the output length list so that start plus length never goes past the 12 EPC
+        /// bytes: start 0 gives 1 … 12, start 11 gives only 1.
+        /// </summary>
+        private void mComStartBytes_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (mIsInitData) return;
+
+            int selectIndex = mComStartBytes.SelectedIndex;
+            mComOutputHexLength.Items.Clear();
+            for (int i = 1; i <= (12 - selectIndex); i++)
+            {
+                mComOutputHexLength.Items.Add(i.ToString());
+            }
+            mComOutputHexLength.SelectedIndex = mComOutputHexLength.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// The output length applies to Hex only.
+        /// </summary>
+        private void mComOutputFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            mComOutputHexLength.Enabled = mComOutputFormat.SelectedIndex == 0;
+            mComOutputHexLength_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// The access password of the Read &amp; Write page, with the same rule as
+        /// GetPassword_UserCard.
+        /// </summary>
+        private byte[] GetPassword()
+        {
+            return GetPassword(mTextPassword.Text.Trim());
+        }
+
+        /// <summary>
+        /// An access password must be exactly 8 hex digits, which is 4 bytes. On any bad input it
+        /// returns null after showing a message.
+        /// </summary>
+        internal static byte[] GetPassword(string password)
+        {
+            if (password.Length != 8)
+            {
+                MessageBox.Show(MulitLanguages.LABEL_PASSWORD + "-" + MulitLanguages.MESSAGE_LENGTH_ERROR);
+                return null;
+            }
+            if (!Utils.IsHexadecimal(password))
+            {
+                MessageBox.Show(MulitLanguages.LABEL_PASSWORD + "-" + MulitLanguages.MESSAGE_DATA_ERROR);
+                return null;
+            }
+            return Utils.HexStringToByteArray(password);
+        }
+
+        /// <summary>
+        /// Reads the chosen bytes of the EPC area, like the plain read of the user area.
+        /// </summary>
+        private void mBtnReadEpc_Click(object sender, EventArgs e)
+        {
+            byte[] bEpc = new byte[255];
+            byte DataLength = 0;
+            byte[] pPassword = GetPassword();
+            if (pPassword == null) return;
+
+            int startByte = Convert.ToInt32(mComRWEpcStartBytes.Text.Trim());
+            int len = Convert.ToInt32(mComRWEpcLength.Text.Trim());
+            int val = ProtocoHelper.UHFHLReadEPC(mAddr, ref pPassword[0], (byte)startByte, (byte)len, ref bEpc[0], ref DataLength, 255);
+            if (val != ProtocoHelper.DEVICE_ERROR_OK)
+            {
+                mTextReadEPC.Clear();
+                WriteLogcat(val, MulitLanguages.MESSAGE_READ_FAILED);
+                return;
+            }
+
+            WriteLogcat(val, MulitLanguages.MESSAGE_READ_SUCCESS);
+            mTextReadEPC.Text = Utils.ByteArrayToHexString(bEpc, 0, DataLength);
+        }
+
+        /// <summary>
+        /// Both Refresh buttons clear the shown EPC and user data.
+        /// </summary>
+        private void mBtnRefreshEpc_Click(object sender, EventArgs e)
+        {
+            mTextReadEPC.Clear();
+            mTextReadInfor.Clear();
+        }
+
+        /// <summary>
+        /// Shows the message in the status label, logs it with its code and restarts mtimer_u,
+        /// which clears the label 2 seconds later. Worker threads may call it.
+        /// </summary>
+        private void WriteLogcat(int val, string message)
+        {
+            if (mLabStatus.InvokeRequired)
+            {
+                mLabStatus.Invoke(new Action<int, string>(WriteLogcat), val, message);
+                return;
+            }
+            mLabStatus.Text = message;
+            LogcatService.WriteLogcat(val + " " + message);
+            mtimer_u.Stop();
+            mtimer_u.Start();
         }
     }
 }
