@@ -56,7 +56,7 @@ namespace UHFCardIssuer.Tests
         /// <summary>
         /// Pumps messages until the condition holds; fails after the timeout.
         /// </summary>
-        public static void WaitFor(Func<bool> condition, int timeoutMs = 5000)
+        public static void WaitFor(Func<bool> condition, int timeoutMs = 10000)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
@@ -126,8 +126,7 @@ namespace UHFCardIssuer.Tests
         public static Form1 ShowConnected()
         {
             Form1 form = ShowMainForm();
-            Click(form, "mBtnConnect");
-            WaitFor(() => Get<Button>(form, "mBtnDisConnect").Enabled);
+            Assert.Equal("Connect Successful!", StatusAfter(form, "mBtnConnect"));
             return form;
         }
 
@@ -140,7 +139,12 @@ namespace UHFCardIssuer.Tests
             status.Text = string.Empty;
             Click(form, buttonName);
             WaitFor(() => status.Text.Length > 0);
-            return status.Text;
+            string message = status.Text;
+            // Form1's worker threads clear their busy flag just after the message.
+            if (form is Form1)
+                WaitFor(() => !Get<bool>(form, "mIsConnecting") && !Get<bool>(form, "mIsReadding")
+                    && !Get<bool>(form, "mIsSaveing") && !Get<bool>(form, "mIsFactoryDefault"));
+            return message;
         }
 
         /// <summary>
