@@ -176,6 +176,8 @@ namespace 第三代915发卡器V2
             }
             catch (Exception)
             {
+                mTextReadInfor.Clear();
+                WriteLogcat(1, MulitLanguages.MESSAGE_READ_FAILED);
                 isRun = false;
             }
             finally
@@ -228,6 +230,12 @@ namespace 第三代915发卡器V2
                     k = (bWriteData.Length + 2) / 8 + 1;
                 else
                     k = (bWriteData.Length + 2) / 8;
+                // The padded frame must end within the 64-byte user area.
+                if (startByte + k * 8 > 64)
+                {
+                    MessageBox.Show(mLabWriteInfor.Text + "-" + MulitLanguages.MESSAGE_LENGTH_ERROR);
+                    return;
+                }
                 byte[] dest = new byte[k * 8];
                 byte[] source = new byte[k * 8];
                 // The length byte is stored as a byte, so at most 255 data bytes can be framed.
@@ -731,9 +739,8 @@ namespace 第三代915发卡器V2
                 MessageBox.Show("发送数据不能为空");
                 return;
             }
-            // This even-length check runs on the text as typed, spaces included. The spaces are
-            // removed afterwards.
-            if (sendStr.Length % 2 > 0)
+            // This even-length check counts the hex digits alone, without the spaces.
+            if (sendStr.Replace(" ", "").Length % 2 > 0)
             {
                 MessageBox.Show("发送数据输入不完整");
                 return;
@@ -768,6 +775,7 @@ namespace 第三代915发卡器V2
                 WriteLogcat(val, "通讯失败");
                 return;
             }
+            txt_testMode_receive.Text = Utils.ByteArrayToHexString(receive, 0, receivelen);
             WriteLogcat(val , "通讯成功");
         }
         #endregion

@@ -421,11 +421,11 @@ namespace 第三代915发卡器V2.Util
 		public static BigInteger ByteBarrayToBigInteger_s(byte[] val)
 		{
 			byte[] array = new byte[val.Length];
-			for (int i = 0; i < val.Length; i++)
+			for (int i = val.Length - 1; i >= 0; i--)
 			{
 				if (val[i] != 0)
 				{
-					array = GetSubByteArray(val, i, val.Length - i);
+					array = GetSubByteArray(val, 0, i + 1);
 					break;
 				}
 			}

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using 第三代915发卡器V2;
@@ -59,6 +61,7 @@ namespace UHFCardIssuer.Tests
         public void UserDataReadsBackPlainAndThroughTheEncryptedFrame()
         {
             using (Form1 form = ShowReadWritePage())
+            using (MessageBoxes boxes = new MessageBoxes())
             {
                 CheckBox encryption = Ui.Get<CheckBox>(form, "check_EN");
                 Ui.Select(form, "mComRWUserStartBytes", "0");
@@ -92,6 +95,24 @@ namespace UHFCardIssuer.Tests
                 encryption.Checked = true;
                 Assert.Equal("Read Failed!", Ui.StatusAfter(form, "mBtnReadUser"));
                 Assert.Equal("", Ui.Text(form, "mTextReadInfor"));
+
+                // 64 bytes framed and padded to 72 do not fit the 64-byte user memory.
+                Ui.Select(form, "mComRWUserLength", "64");
+                Ui.Type(form, "mTextWriteInfor", new string('7', 128));
+                Assert.Equal("Write User Data-Data Length Error!", boxes.After(form, "mBtnWriteUser"));
+            }
+        }
+
+        [Fact]
+        public void TestModeShowsTheReadersReply()
+        {
+            using (Form1 form = Ui.ShowConnected())
+            {
+                // The test page is removed at load, so its Send handler is called directly.
+                Ui.Type(form, "txt_tsetMode_send", "A1B2C3");
+                typeof(Form1).GetMethod("btn_testMode_send_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal("A1B2C3", Ui.Text(form, "txt_testMode_receive"));
             }
         }
 

@@ -1,5 +1,7 @@
+using System.Numerics;
 using Xunit;
 using 第三代915发卡器V2;
+using 第三代915发卡器V2.Util;
 
 namespace UHFCardIssuer.Tests
 {
@@ -72,6 +74,12 @@ namespace UHFCardIssuer.Tests
                 Assert.Equal("Illegal Card", Ui.StatusAfter(form, "btn_UserCard_USER_read"));
                 Assert.Equal("", Ui.Text(form, "txt_UserCard_USER_Read"));
             }
+        }
+
+        [Fact]
+        public void LittleEndianBytesWithALowZeroByteKeepTheirValue()
+        {
+            Assert.Equal(new BigInteger(256), Utils.ByteBarrayToBigInteger_s(Utils.BigIntegerToByteBarray_s(256)));
         }
     }
 }
