@@ -35,8 +35,7 @@ namespace 第三代915发卡器V2.Util
 				jsonTextWriter.Formatting = Formatting.Indented;
 				jsonTextWriter.Indentation = 4;
 				jsonTextWriter.IndentChar = ' ';
-				JsonTextWriter jsonWriter = jsonTextWriter;
-				jsonSerializer.Serialize(jsonWriter, value);
+				jsonSerializer.Serialize(jsonTextWriter, value);
 				return stringWriter.ToString();
 			}
 

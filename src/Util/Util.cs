@@ -111,12 +111,11 @@ namespace 第三代915发卡器V2.Util
 				throw new ArgumentException("Invalid length of bytes:" + length);
 			}
 
-			int num = length / 2;
-			byte[] array = new byte[num];
-			for (int i = 0; i < num; i++)
+			int byteCount = length / 2;
+			byte[] array = new byte[byteCount];
+			for (int i = 0; i < byteCount; i++)
 			{
-				byte b = byte.Parse(hexStr.Substring(2 * i, 2), NumberStyles.HexNumber);
-				array[i] = b;
+				array[i] = byte.Parse(hexStr.Substring(2 * i, 2), NumberStyles.HexNumber);
 			}
 
 			return array;
@@ -133,12 +132,12 @@ namespace 第三代915发卡器V2.Util
 				return string.Empty;
 			}
 
-			int num = bytes.Count();
+			int count = bytes.Count();
 			StringBuilder stringBuilder = new StringBuilder();
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < count; i++)
 			{
-				string text = Convert.ToString(bytes[i], 16).ToUpper();
-				stringBuilder.Append((text.Length == 1) ? ("0" + text) : text);
+				string hex = Convert.ToString(bytes[i], 16).ToUpper();
+				stringBuilder.Append((hex.Length == 1) ? ("0" + hex) : hex);
 			}
 
 			return stringBuilder.ToString();
@@ -158,8 +157,8 @@ namespace 第三代915发卡器V2.Util
 			StringBuilder stringBuilder = new StringBuilder();
 			for (int i = startIndex; i < startIndex + length; i++)
 			{
-				string text = Convert.ToString(bytes[i], 16).ToUpper();
-				stringBuilder.Append((text.Length == 1) ? ("0" + text) : text);
+				string hex = Convert.ToString(bytes[i], 16).ToUpper();
+				stringBuilder.Append((hex.Length == 1) ? ("0" + hex) : hex);
 			}
 
 			return stringBuilder.ToString();
@@ -171,9 +170,9 @@ namespace 第三代915发卡器V2.Util
 		/// </summary>
 		public static byte IntegerToHex(int value)
 		{
-			byte b = (byte)(value / 10);
-			byte b2 = (byte)(value % 10);
-			return (byte)((b << 4) + b2);
+			byte tens = (byte)(value / 10);
+			byte units = (byte)(value % 10);
+			return (byte)((tens << 4) + units);
 		}
 
 		/// <summary>
@@ -191,9 +190,9 @@ namespace 第三代915发卡器V2.Util
 		/// </summary>
 		public static int HexToInteger(byte value)
 		{
-			int num = (value >> 4) & 0xF;
-			int num2 = value & 0xF;
-			return num * 10 + num2;
+			int tens = (value >> 4) & 0xF;
+			int units = value & 0xF;
+			return tens * 10 + units;
 		}
 
 		public static string ByteArrayToString(byte[] btAryHex, int nIndex, int nLen)
@@ -205,14 +204,13 @@ namespace 第三代915发卡器V2.Util
 				nLen = btAryHex.Length - nIndex;
 			}
 
-			string text = string.Empty;
+			string hex = string.Empty;
 			for (int i = nIndex; i < nIndex + nLen; i++)
 			{
-				string text2 = $"{btAryHex[i]:X2}";
-				text += text2;
+				hex += $"{btAryHex[i]:X2}";
 			}
 
-			return text;
+			return hex;
 		}
 
 		/// <summary>
@@ -420,36 +418,36 @@ namespace 第三代915发卡器V2.Util
 
 		public static BigInteger ByteBarrayToBigInteger_s(byte[] val)
 		{
-			byte[] array = new byte[val.Length];
+			byte[] trimmed = new byte[val.Length];
 			for (int i = val.Length - 1; i >= 0; i--)
 			{
 				if (val[i] != 0)
 				{
-					array = GetSubByteArray(val, 0, i + 1);
+					trimmed = GetSubByteArray(val, 0, i + 1);
 					break;
 				}
 			}
 
 			if (!BitConverter.IsLittleEndian)
 			{
-				Array.Reverse(array);
+				Array.Reverse(trimmed);
 			}
 
 			// The extra zero byte keeps the top bit from being read as a sign, so the result is
 			// never negative. Empty input gives 0.
-			byte[] array2 = new byte[array.Length + 1];
-			Array.Copy(array, 0, array2, 0, array.Length);
-			return new BigInteger(array2);
+			byte[] padded = new byte[trimmed.Length + 1];
+			Array.Copy(trimmed, 0, padded, 0, trimmed.Length);
+			return new BigInteger(padded);
 		}
 
 		public static BigInteger ByteBarrayToBigInteger_MSB(byte[] val)
 		{
-			byte[] array = new byte[val.Length];
+			byte[] trimmed = new byte[val.Length];
 			for (int i = 0; i < val.Length; i++)
 			{
 				if (val[i] != 0)
 				{
-					array = GetSubByteArray(val, i, val.Length - i);
+					trimmed = GetSubByteArray(val, i, val.Length - i);
 					break;
 				}
 			}
@@ -458,12 +456,12 @@ namespace 第三代915发卡器V2.Util
 			// then padded with a zero byte, giving 511.
 			if (BitConverter.IsLittleEndian)
 			{
-				Array.Reverse(array);
+				Array.Reverse(trimmed);
 			}
 
-			byte[] array2 = new byte[array.Length + 1];
-			Array.Copy(array, 0, array2, 0, array.Length);
-			return new BigInteger(array2);
+			byte[] padded = new byte[trimmed.Length + 1];
+			Array.Copy(trimmed, 0, padded, 0, trimmed.Length);
+			return new BigInteger(padded);
 		}
 	}
 }
