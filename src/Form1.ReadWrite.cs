@@ -402,7 +402,7 @@ namespace 第三代915发卡器V2
                 }
 
                 // 将输入的卡号转换成字节流，并复制到EPC变量里面
-                byte[] temp1 = Utils.BigIntegerToByteBarray_MSB(wg26_input_int);
+                byte[] temp1 = Utils.BigIntegerToByteArray_MSB(wg26_input_int);
                 // Right-aligns the number in bytes 0–3. Its MSB-first bytes end at byte 3, and the
                 // earlier bytes stay zero. This assumes the helper returns no more than 4 −
                 // startByte bytes.
@@ -504,7 +504,7 @@ namespace 第三代915发卡器V2
                 }
 
                 // 将输入的卡号转换成字节流，并复制到USER变量里面
-                byte[] temp1 = Utils.BigIntegerToByteBarray_MSB(wg26_input_int);
+                byte[] temp1 = Utils.BigIntegerToByteArray_MSB(wg26_input_int);
                 Array.Copy(temp1, 0, USER, 4 - temp1.Length, temp1.Length);
 
             }
@@ -629,7 +629,7 @@ namespace 第三代915发卡器V2
 
             // 截取4 - startByte 个数的字节，并转化为BigInteger类型，在显示到页面上
             int startByte = Convert.ToInt32(cb_epc_start.Text.Trim());
-            BigInteger epc_hex_bigint = Utils.ByteBarrayToBigInteger_MSB(
+            BigInteger epc_hex_bigint = Utils.ByteArrayToBigInteger_MSB(
                 Utils.GetSubByteArray(EPC, startByte, 4 - startByte) );
             txt_UserCard_EPC_Read.Text = epc_hex_bigint.ToString();
             WriteLogcat(0, MulitLanguages.MESSAGE_READ_SUCCESS);
@@ -703,7 +703,7 @@ namespace 第三代915发卡器V2
 
             // 截取4 - startByte 个数的字节，并转化为BigInteger类型，在显示到页面上
             int startByte = Convert.ToInt32(cb_user_start.Text.Trim());
-            BigInteger user_hex_bigint = Utils.ByteBarrayToBigInteger_MSB(
+            BigInteger user_hex_bigint = Utils.ByteArrayToBigInteger_MSB(
                 Utils.GetSubByteArray(USER, startByte, 4 - startByte));
             txt_UserCard_USER_Read.Text = user_hex_bigint.ToString();
 

@@ -527,7 +527,7 @@ namespace 第三代915发卡器V2
                         WriteLogcat(val, MulitLanguages.MESSAGE_CONNECT_FAIL);
                         return;
                     }
-                    string firmwareVersion = Utils.ByteArrayTOAscallString(Utils.GetSubByteArray(version, 0, length));
+                    string firmwareVersion = Utils.ByteArrayToAsciiString(Utils.GetSubByteArray(version, 0, length));
                     this.Invoke((MethodInvoker)delegate ()
                     {
                         mLabFirVersion.Text = firmwareVersion;

@@ -80,9 +80,9 @@ namespace 第三代915发卡器V2.Util
 			return Encoding.Unicode.GetString(HexStringToByteArray(data));
 		}
 
-		public static string ByteArrayTOAscallString(byte[] ascallData)
+		public static string ByteArrayToAsciiString(byte[] asciiData)
 		{
-			return Encoding.ASCII.GetString(ascallData);
+			return Encoding.ASCII.GetString(asciiData);
 		}
 
 		public static byte[] GetStringASCII(string str)
@@ -340,9 +340,9 @@ namespace 第三代915发卡器V2.Util
 			return Encoding.UTF8.GetString(utf8Bytes);
 		}
 
-		public static string UTF8BytesToString(byte[] utf8Bytes, int startPos, int legnth)
+		public static string UTF8BytesToString(byte[] utf8Bytes, int startPos, int length)
 		{
-			return Encoding.UTF8.GetString(GetSubByteArray(utf8Bytes, startPos, legnth));
+			return Encoding.UTF8.GetString(GetSubByteArray(utf8Bytes, startPos, length));
 		}
 
 		public static byte[] GetSubByteArray(byte[] stream, int startPos, int length)
@@ -364,7 +364,7 @@ namespace 第三代915发卡器V2.Util
 		/// <summary>
 		/// Writes little-endian, lowest byte first.
 		/// </summary>
-		public static byte[] Uitn64ToByteBrray_S(ulong val)
+		public static byte[] UInt64ToByteArray_S(ulong val)
 		{
 			return new byte[8]
 			{
@@ -383,7 +383,7 @@ namespace 第三代915发卡器V2.Util
 		/// ToByteArray is little-endian two's complement and adds a 0x00 sign byte when the top bit
 		/// is set. That one byte is dropped, so 255 gives {0xFF} and zero gives an empty array.
 		/// </summary>
-		public static byte[] BigIntegerToByteBarray_s(BigInteger val)
+		public static byte[] BigIntegerToByteArray_s(BigInteger val)
 		{
 			byte[] array = val.ToByteArray();
 			if (BitConverter.IsLittleEndian)
@@ -409,14 +409,14 @@ namespace 第三代915发卡器V2.Util
 		/// <summary>
 		/// Returns the same bytes, most significant first.
 		/// </summary>
-		public static byte[] BigIntegerToByteBarray_MSB(BigInteger val)
+		public static byte[] BigIntegerToByteArray_MSB(BigInteger val)
 		{
-			byte[] array = BigIntegerToByteBarray_s(val);
+			byte[] array = BigIntegerToByteArray_s(val);
 			Array.Reverse(array, 0, array.Length);
 			return array;
 		}
 
-		public static BigInteger ByteBarrayToBigInteger_s(byte[] val)
+		public static BigInteger ByteArrayToBigInteger_s(byte[] val)
 		{
 			byte[] trimmed = new byte[val.Length];
 			for (int i = val.Length - 1; i >= 0; i--)
@@ -440,7 +440,7 @@ namespace 第三代915发卡器V2.Util
 			return new BigInteger(padded);
 		}
 
-		public static BigInteger ByteBarrayToBigInteger_MSB(byte[] val)
+		public static BigInteger ByteArrayToBigInteger_MSB(byte[] val)
 		{
 			byte[] trimmed = new byte[val.Length];
 			for (int i = 0; i < val.Length; i++)

@@ -79,7 +79,7 @@ namespace UHFCardIssuer.Tests
         [Fact]
         public void LittleEndianBytesWithALowZeroByteKeepTheirValue()
         {
-            Assert.Equal(new BigInteger(256), Utils.ByteBarrayToBigInteger_s(Utils.BigIntegerToByteBarray_s(256)));
+            Assert.Equal(new BigInteger(256), Utils.ByteArrayToBigInteger_s(Utils.BigIntegerToByteArray_s(256)));
         }
     }
 }
