@@ -456,7 +456,7 @@ namespace 第三代915发卡器V2
             byte length = 12;
             // Always writes all 12 EPC bytes from offset 0, whatever start byte is chosen. The
             // start byte only limits the size of the number.
-            val = ProtocoHelper.UHFHLWriteEPC(mAddr, ref bPassword[0], (byte)startByteOffset, ref EPC[0], (byte)length);
+            val = ProtocoHelper.UHFHLWriteEPC(mAddr, ref bPassword[0], startByteOffset, ref EPC[0], length);
 
             if (val != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -547,8 +547,8 @@ namespace 第三代915发卡器V2
             byte bytesLength = 12;
             // Writes the 12-byte layout unencrypted from offset 0. The encrypt checkbox does not
             // apply here.
-            val = ProtocoHelper.UHFHLWriteUserArea(mAddr, ref bPassword[0], (byte)startByteOffset,
-                                                   ref USER[0], (byte)bytesLength);
+            val = ProtocoHelper.UHFHLWriteUserArea(mAddr, ref bPassword[0], startByteOffset,
+                                                   ref USER[0], bytesLength);
 
             if (val != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -595,7 +595,7 @@ namespace 第三代915发卡器V2
             byte length = 12;
 
             // 从EPC的第0个字节开始，读取EPC的12字节
-            val = ProtocoHelper.UHFHLReadEPC(mAddr, ref bPassword[0], (byte)startByteOffset, (byte)length, ref EPC[0], ref dataLength, 128);
+            val = ProtocoHelper.UHFHLReadEPC(mAddr, ref bPassword[0], startByteOffset, length, ref EPC[0], ref dataLength, 128);
 
             if (val != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -632,7 +632,7 @@ namespace 第三代915发卡器V2
             BigInteger epc_hex_bigint = Utils.ByteArrayToBigInteger_MSB(
                 Utils.GetSubByteArray(EPC, startByte, 4 - startByte) );
             txt_UserCard_EPC_Read.Text = epc_hex_bigint.ToString();
-            WriteLogcat(0, MulitLanguages.MESSAGE_READ_SUCCESS);
+            WriteLogcat(ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_READ_SUCCESS);
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace 第三代915发卡器V2
             byte length = 12;
 
             // 从USER的第0个字节开始，读取USER的12字节
-            val = ProtocoHelper.UHFHLReadUserArea(mAddr, ref bPassword[0], (byte)startByteOffset, (byte)length, ref USER[0], ref dataLength, 255);
+            val = ProtocoHelper.UHFHLReadUserArea(mAddr, ref bPassword[0], startByteOffset, length, ref USER[0], ref dataLength, 255);
 
             if (val != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -770,7 +770,7 @@ namespace 第三代915发卡器V2
             // The whole byte count is sent. The reply goes into a 2048-byte buffer, and its length
             // is returned in receivelen.
             int val = ProtocoHelper.TestModeTransfer(ref send[0],send.Length,ref receive[0],ref receivelen);
-            if (val != 0)
+            if (val != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(val, "通讯失败");
                 return;

@@ -25,7 +25,7 @@ namespace 第三代915发卡器V2
 		{
 			Application.EnableVisualStyles();
 			// This must run before any window is created, or it throws.
-			Application.SetCompatibleTextRenderingDefault(defaultValue: false);
+			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new Form1());
 		}
 	}
